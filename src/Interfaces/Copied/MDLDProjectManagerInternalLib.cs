@@ -154,6 +154,13 @@ namespace torneTec.MDLDProjectManagerInternalLib
 		npACCESSABLE = 1,
 	}
 		
+	[Guid("1B73DCA9-B0B8-4CC3-8803-590C8CDCFE8B")]
+	[CoClass(typeof(ExperimentInfoClass))]
+	[ComImport]
+	public interface ExperimentInfo : _ExperimentInfo
+	{
+	}
+
 	[Guid("D4820032-62DD-4439-BA15-AEE12CFEBCB9")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
@@ -163,6 +170,13 @@ namespace torneTec.MDLDProjectManagerInternalLib
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(7)]
 		public virtual extern ExperimentInfo Copy();
+	}
+
+	[Guid("C5733049-40DB-4347-9F57-3019EA1E0791")]
+	[CoClass(typeof(ExperimentInfosClass))]
+	[ComImport]
+	public interface ExperimentInfos : _ExperimentInfos
+	{
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -194,6 +208,10 @@ namespace torneTec.MDLDProjectManagerInternalLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4)]
 		public virtual extern int FindByName([MarshalAs(UnmanagedType.BStr), In] string Name, [ComAliasName("torneTec.MDLDProjectManagerInternalLib.NameSearchFlag"), In] NameSearchFlag Flag);
+	}
+
+	public interface ExperimentNameInfo : torneTec.ProjectExperimentInternalLib5.IDSProjectExperimentCreationProperties
+	{
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -113,4 +113,39 @@ namespace torneTec.MDLDProjectManagerInternalLib
         void Modify([MarshalAs(UnmanagedType.BStr), In] string FilePath);
     }
 
+    [Guid("042D7A50-0963-4A87-BA60-60249739CC53"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IDSRoadEditorNotification
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void AutomationActivate([In, MarshalAs(UnmanagedType.BStr)] string FilePath);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void AutomationDownload();
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        object AutomationLoad([In, MarshalAs(UnmanagedType.BStr)] string bstrFilePath);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Modify([MarshalAs(UnmanagedType.BStr), In] string FilePath);
+    }
+
+    [Guid("95EDCC23-8509-47AC-A15B-018E52E1AD0C"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IDSUserInterfaceNotification
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DisplayUserInterface([In, MarshalAs(UnmanagedType.BStr)] string bstrObjectIdentifier, [In] int dwControlID, [In, MarshalAs(UnmanagedType.IUnknown)] object pData);
+    }
+
+    [Guid("24256283-62F0-4CF2-8094-9CCB6068DE90"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IDsExperimentChangeNotification
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int InsertItem([In, MarshalAs(UnmanagedType.Interface)] IDSNavigatorItem pdsSource, [In, MarshalAs(UnmanagedType.Interface)] IDSNavigatorItem pdsNewItem, [In] int dwPosition);
+    }
+
+    public interface IDSProjectWrapper
+    {
+    }
+
+    public interface NodeData
+    {
+    }
+
 }

@@ -9,6 +9,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComEventInterface(typeof(IDSUserInterfaceNotification), typeof(IDSUserInterfaceNotification_EventProvider))]
     public interface IDSUserInterfaceNotification_Event {
         
         // Adds an event handler for the DisplayUserInterface event.
@@ -147,11 +148,33 @@ namespace torneTec.MDLDProjectManagerInternalLib {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        // Unadvise every sink helper and release the connection point, as the finalizer does.
+        public void Finalize() {
+            // Acquire the lock for thread safe invocation.
+            bool lockTaken = false;
+            try {
+                Monitor.Enter(this, ref lockTaken);
+
+                // If the connection point has been initialized, unadvise all listeners.
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (IDSUserInterfaceNotification_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    // Release the COM connection point object.
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            
+            } catch (System.Exception) {
+                // A finalizer lets no exception out.
+            } finally {
+                // Release the lock taken for thread safe invocation.
+                if (lockTaken) Monitor.Exit(this);
+            }
+        }
     }
     
     public delegate void IDSRoadEditorNotification_AutomationActivateEventHandler(string bstrFullPath);
-    
-    public delegate void IDSRoadEditorNotification_AutomationDownloadEventHandler();
     
     public delegate object IDSRoadEditorNotification_AutomationLoadEventHandler(string bstrFullPath);
     
@@ -159,6 +182,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComEventInterface(typeof(IDSRoadEditorNotification), typeof(IDSRoadEditorNotification_EventProvider))]
     public interface IDSRoadEditorNotification_Event {
         
         // Adds an event handler for the AutomationActivate event.
@@ -547,11 +571,33 @@ namespace torneTec.MDLDProjectManagerInternalLib {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        // Unadvise every sink helper and release the connection point, as the finalizer does.
+        public void Finalize() {
+            // Acquire the lock for thread safe invocation.
+            bool lockTaken = false;
+            try {
+                Monitor.Enter(this, ref lockTaken);
+
+                // If the connection point has been initialized, unadvise all listeners.
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (IDSRoadEditorNotification_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    // Release the COM connection point object.
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            
+            } catch (System.Exception) {
+                // A finalizer lets no exception out.
+            } finally {
+                // Release the lock taken for thread safe invocation.
+                if (lockTaken) Monitor.Exit(this);
+            }
+        }
     }
     
     public delegate void IDSManeuverEditorNotification_AutomationActivateEventHandler(string bstrFullPath);
-    
-    public delegate void IDSManeuverEditorNotification_AutomationDownloadEventHandler();
     
     public delegate object IDSManeuverEditorNotification_AutomationLoadEventHandler(string bstrFullPath);
     
@@ -559,6 +605,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComEventInterface(typeof(IDSManeuverEditorNotification), typeof(IDSManeuverEditorNotification_EventProvider))]
     public interface IDSManeuverEditorNotification_Event {
         
         // Adds an event handler for the AutomationActivate event.
@@ -947,12 +994,35 @@ namespace torneTec.MDLDProjectManagerInternalLib {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        // Unadvise every sink helper and release the connection point, as the finalizer does.
+        public void Finalize() {
+            // Acquire the lock for thread safe invocation.
+            bool lockTaken = false;
+            try {
+                Monitor.Enter(this, ref lockTaken);
+
+                // If the connection point has been initialized, unadvise all listeners.
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (IDSManeuverEditorNotification_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    // Release the COM connection point object.
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            
+            } catch (System.Exception) {
+                // A finalizer lets no exception out.
+            } finally {
+                // Release the lock taken for thread safe invocation.
+                if (lockTaken) Monitor.Exit(this);
+            }
+        }
     }
-    
-    public delegate int IDsExperimentChangeNotification_InsertItemEventHandler(torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem pdsSource, torneTec.ProjectExperimentInternalLib5.IDSNavigatorItem pdsNewItem, int dwPosition);
     
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComEventInterface(typeof(IDsExperimentChangeNotification), typeof(IDsExperimentChangeNotification_EventProvider))]
     public interface IDsExperimentChangeNotification_Event {
         
         // Adds an event handler for the InsertItem event.
@@ -1092,12 +1162,42 @@ namespace torneTec.MDLDProjectManagerInternalLib {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        // Unadvise every sink helper and release the connection point, as the finalizer does.
+        public void Finalize() {
+            // Acquire the lock for thread safe invocation.
+            bool lockTaken = false;
+            try {
+                Monitor.Enter(this, ref lockTaken);
+
+                // If the connection point has been initialized, unadvise all listeners.
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (IDsExperimentChangeNotification_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    // Release the COM connection point object.
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            
+            } catch (System.Exception) {
+                // A finalizer lets no exception out.
+            } finally {
+                // Release the lock taken for thread safe invocation.
+                if (lockTaken) Monitor.Exit(this);
+            }
+        }
     }
     
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("2B02C112-FCE9-4F18-9C36-A84F0F6F993D")]
     internal interface _MDLDProjectManagerEvents {
+    }
+    
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComEventInterface(typeof(_MDLDProjectManagerEvents), typeof(_MDLDProjectManagerEvents_EventProvider))]
+    public interface _MDLDProjectManagerEvents_Event {
     }
     
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -1108,6 +1208,36 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         
         internal _MDLDProjectManagerEvents_SinkHelper() {
             this.m_dwCookie = 0;
+        }
+    }
+    
+    /// <summary>
+    /// The part of the event provider that Interfaces/Copied does not hold.
+    /// </summary>
+    internal sealed partial class _MDLDProjectManagerEvents_EventProvider {
+        
+        // Unadvise every sink helper and release the connection point, as the finalizer does.
+        public void Finalize() {
+            // Acquire the lock for thread safe invocation.
+            bool lockTaken = false;
+            try {
+                Monitor.Enter(this, ref lockTaken);
+
+                // If the connection point has been initialized, unadvise all listeners.
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_MDLDProjectManagerEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    // Release the COM connection point object.
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            
+            } catch (System.Exception) {
+                // A finalizer lets no exception out.
+            } finally {
+                // Release the lock taken for thread safe invocation.
+                if (lockTaken) Monitor.Exit(this);
+            }
         }
     }
 }

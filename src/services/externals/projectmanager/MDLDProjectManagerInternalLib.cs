@@ -18,6 +18,14 @@ namespace torneTec.MDLDProjectManagerInternalLib
 	}
 
 	/// <summary>
+	/// ItemConfiguration coclass interface
+	/// </summary>
+	[ComImport, Guid("B073CBA6-38FE-4D7A-8C24-E6ADD82FB87A"), CoClass(typeof(ItemConfigurationClass))]
+	public interface ItemConfiguration : IDSItemConfiguration
+	{
+	}
+
+	/// <summary>
 	/// ItemConfigurationClass
 	/// </summary>
 	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("27A670BF-6FF0-4AF8-BD2A-35D4BECE40F0"), ClassInterface(ClassInterfaceType.None)]
@@ -29,6 +37,20 @@ namespace torneTec.MDLDProjectManagerInternalLib
 		public virtual extern void SetItemKeyProperties([MarshalAs(UnmanagedType.IUnknown)] object pItem);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void Apply([MarshalAs(UnmanagedType.IUnknown)] object pItem);
+	}
+
+	/// <summary>
+	/// _MDLDProjectManager Interface
+	/// </summary>
+	public interface _MDLDProjectManager
+	{
+	}
+
+	/// <summary>
+	/// MDLDProjectManager coclass interface
+	/// </summary>
+	public interface MDLDProjectManager : _MDLDProjectManager, _MDLDProjectManagerEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -166,6 +188,14 @@ namespace torneTec.MDLDProjectManagerInternalLib
     void UnregisterUserInterface([In] ref Guid riid, [In] uint Cookie);
   }
 
+	/// <summary>
+	/// ParameterSetInfo coclass interface
+	/// </summary>
+	[ComImport, Guid("93A1A472-230E-4615-B46A-79D924226D0D"), CoClass(typeof(ParameterSetInfoClass))]
+	public interface ParameterSetInfo : _ParameterSetInfo
+	{
+	}
+
   /// <summary>
   /// ParameterSetInfoClass
   /// </summary>
@@ -193,6 +223,21 @@ namespace torneTec.MDLDProjectManagerInternalLib
   /// </summary>
   [ComVisible(false)]
   public delegate int IDsExperimentChangeNotification_InsertItemEventHandler([In, MarshalAs(UnmanagedType.Interface)] IDSNavigatorItem Item, [In, MarshalAs(UnmanagedType.Interface)] IDSNavigatorItem ParentItem, [In] int Flags);
+
+	/// <summary>
+	/// ModelInfo coclass interface
+	/// </summary>
+	[ComImport, Guid("0F8A9538-E6EA-467F-9621-6E09FAB0086D"), CoClass(typeof(ModelInfoClass))]
+	public interface ModelInfo : _ModelInfo
+	{
+	}
+
+	/// <summary>
+	/// IDsInfoProviderRequirements Interface
+	/// </summary>
+	public interface IDsInfoProviderRequirements
+	{
+	}
 
   /// <summary>
   /// ModelInfoClass

@@ -142,6 +142,15 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     
     
     /// <summary>
+    /// Coclass interface ParameterSetInfos 
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("7022C402-9D03-4515-AE3A-1AC8D55202DF")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(torneTec.MDLDProjectManagerInternalLib.ParameterSetInfosClass))]
+    public interface ParameterSetInfos : torneTec.MDLDProjectManagerInternalLib._ParameterSetInfos {
+    }
+    
+    /// <summary>
     /// Class _ParameterSetInfos 
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -172,6 +181,15 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     }
     
     /// <summary>
+    /// Coclass interface TreeLayoutManager 
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("2C52EF50-00DC-4041-81A5-11F3F96AB52C")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(torneTec.MDLDProjectManagerInternalLib.TreeLayoutManagerClass))]
+    public interface TreeLayoutManager : torneTec.MDLDProjectManagerInternalLib.IDSTreeLayoutManager {
+    }
+    
+    /// <summary>
     /// Class TreeLayoutManager 
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -185,6 +203,25 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         public virtual extern void ReadConfigurationInformation([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object Stream);
         
         public virtual extern void ConfigureTree([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pRootItem, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pSubTreeRootItem);
+    }
+    
+    /// <summary>
+    /// Interface IDsTrafficEditorNotification 
+    /// </summary>
+    public interface IDsTrafficEditorNotification {
+        
+        void AutomationActivate([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FilePath);
+        
+        void AutomationDownload();
+        
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object AutomationLoad([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFilePath);
+    }
+    
+    /// <summary>
+    /// Coclass interface TrafficEditorNotifier 
+    /// </summary>
+    public interface TrafficEditorNotifier : torneTec.MDLDProjectManagerInternalLib.IDsTrafficEditorNotification {
     }
     
     /// <summary>
