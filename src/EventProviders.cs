@@ -1212,7 +1212,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     }
     
     /// <summary>
-    /// The part of the event provider that Interfaces/Copied does not hold.
+    /// The part of the event provider that EnumsAndExperimentInfos.cs does not hold.
     /// </summary>
     internal sealed partial class _MDLDProjectManagerEvents_EventProvider {
         
