@@ -17,12 +17,12 @@ namespace torneTec.MDLDProjectManagerInternalLib
 
 		private void Init()
 		{
-			IConnectionPoint tmp = null;
-			Guid g = new Guid("A9ACD1A4-4CDE-44F5-A39A-8149FF76CF7F");
+			IConnectionPoint cp;
+			Guid iid = new Guid("A9ACD1A4-4CDE-44F5-A39A-8149FF76CF7F");
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).
-				FindConnectionPoint(ref g, out tmp);
+				FindConnectionPoint(ref iid, out cp);
 
-			m_ConnectionPoint = (IConnectionPoint)tmp;
+			m_ConnectionPoint = cp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -64,12 +64,11 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         /// Creates a COM connection between the event sources and their sinks.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp;
             // Find the connection point for the source interface.
-            System.Guid tmpGuid = new System.Guid(new byte[] {35, 204, 237, 149, 9, 133, 172, 71, 161, 91, 1, 142, 82, 225, 173, 12});
-            // Find IID 95EDCC23-8509-47AC-A15B-018E52E1AD0C
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out cp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+            System.Guid iid = typeof(IDSUserInterfaceNotification).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out cp);
+            this.m_ConnectionPoint = cp;
             // Create the list of sink helpers.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -292,12 +291,11 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         /// Creates a COM connection between the event sources and their sinks.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp;
             // Find the connection point for the source interface.
-            System.Guid tmpGuid = new System.Guid(new byte[] {80, 122, 45, 4, 99, 9, 135, 74, 186, 96, 96, 36, 151, 57, 204, 83});
-            // Find IID 042D7A50-0963-4A87-BA60-60249739CC53
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out cp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+            System.Guid iid = typeof(IDSRoadEditorNotification).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out cp);
+            this.m_ConnectionPoint = cp;
             // Create the list of sink helpers.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -715,12 +713,11 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         /// Creates a COM connection between the event sources and their sinks.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp;
             // Find the connection point for the source interface.
-            System.Guid tmpGuid = new System.Guid(new byte[] {117, 64, 94, 230, 176, 248, 6, 79, 184, 87, 232, 138, 146, 17, 195, 217});
-            // Find IID E65E4075-F8B0-4F06-B857-E88A9211C3D9
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out cp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+            System.Guid iid = typeof(IDSManeuverEditorNotification).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out cp);
+            this.m_ConnectionPoint = cp;
             // Create the list of sink helpers.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -1078,12 +1075,11 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         /// Creates a COM connection between the event sources and their sinks.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp;
             // Find the connection point for the source interface.
-            System.Guid tmpGuid = new System.Guid(new byte[] {131, 98, 37, 36, 240, 98, 242, 76, 128, 148, 156, 203, 96, 104, 222, 144});
-            // Find IID 24256283-62F0-4CF2-8094-9CCB6068DE90
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out cp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+            System.Guid iid = typeof(IDsExperimentChangeNotification).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out cp);
+            this.m_ConnectionPoint = cp;
             // Create the list of sink helpers.
             this.m_aEventSinkHelpers = new ArrayList();
         }
