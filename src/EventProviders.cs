@@ -87,7 +87,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSUserInterfaceNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_DisplayUserInterfaceDelegate = pHandler;
@@ -101,7 +100,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_DisplayUserInterface(IDSUserInterfaceNotification_DisplayUserInterfaceEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSUserInterfaceNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -112,12 +111,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSUserInterfaceNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSUserInterfaceNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_DisplayUserInterfaceDelegate != null) 
                                     && sinkHelper.m_DisplayUserInterfaceDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -314,7 +313,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSRoadEditorNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_AutomationActivateDelegate = pHandler;
@@ -328,7 +326,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_AutomationActivate(IDSRoadEditorNotification_AutomationActivateEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSRoadEditorNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -339,12 +337,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSRoadEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSRoadEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_AutomationActivateDelegate != null) 
                                     && sinkHelper.m_AutomationActivateDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -379,7 +377,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSRoadEditorNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_AutomationDownloadDelegate = pHandler;
@@ -393,7 +390,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_AutomationDownload(IDSRoadEditorNotification_AutomationDownloadEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSRoadEditorNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -404,12 +401,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSRoadEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSRoadEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_AutomationDownloadDelegate != null) 
                                     && sinkHelper.m_AutomationDownloadDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -444,7 +441,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSRoadEditorNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_AutomationLoadDelegate = pHandler;
@@ -458,7 +454,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_AutomationLoad(IDSRoadEditorNotification_AutomationLoadEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSRoadEditorNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -469,12 +465,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSRoadEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSRoadEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_AutomationLoadDelegate != null) 
                                     && sinkHelper.m_AutomationLoadDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -509,7 +505,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSRoadEditorNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ModifyDelegate = pHandler;
@@ -523,7 +518,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_Modify(IDSRoadEditorNotification_ModifyEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSRoadEditorNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -534,12 +529,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSRoadEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSRoadEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_ModifyDelegate != null) 
                                     && sinkHelper.m_ModifyDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -736,7 +731,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSManeuverEditorNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_AutomationActivateDelegate = pHandler;
@@ -750,7 +744,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_AutomationActivate(IDSManeuverEditorNotification_AutomationActivateEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSManeuverEditorNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -761,12 +755,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSManeuverEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSManeuverEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_AutomationActivateDelegate != null) 
                                     && sinkHelper.m_AutomationActivateDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -801,7 +795,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSManeuverEditorNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_AutomationDownloadDelegate = pHandler;
@@ -815,7 +808,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_AutomationDownload(IDSManeuverEditorNotification_AutomationDownloadEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSManeuverEditorNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -826,12 +819,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSManeuverEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSManeuverEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_AutomationDownloadDelegate != null) 
                                     && sinkHelper.m_AutomationDownloadDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -866,7 +859,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSManeuverEditorNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_AutomationLoadDelegate = pHandler;
@@ -880,7 +872,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_AutomationLoad(IDSManeuverEditorNotification_AutomationLoadEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSManeuverEditorNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -891,12 +883,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSManeuverEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSManeuverEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_AutomationLoadDelegate != null) 
                                     && sinkHelper.m_AutomationLoadDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -931,7 +923,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDSManeuverEditorNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ModifyDelegate = pHandler;
@@ -945,7 +936,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_Modify(IDSManeuverEditorNotification_ModifyEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDSManeuverEditorNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -956,12 +947,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDSManeuverEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDSManeuverEditorNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_ModifyDelegate != null) 
                                     && sinkHelper.m_ModifyDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
@@ -1098,7 +1089,6 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 }
                 // Add the listener.
                 sinkHelper = new IDsExperimentChangeNotification_SinkHelper();
-                cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_InsertItemDelegate = pHandler;
@@ -1112,7 +1102,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         }
         
         public void remove_InsertItem(IDsExperimentChangeNotification_InsertItemEventHandler pHandler) {
-            int cookie;
+            int index;
             int count;
             IDsExperimentChangeNotification_SinkHelper sinkHelper;
             // Acquire the lock for thread safe invocation.
@@ -1123,12 +1113,12 @@ namespace torneTec.MDLDProjectManagerInternalLib {
                 // If any sink helpers exist, then look for the one to remove.
                 if ((this.m_aEventSinkHelpers != null)) {
                     count = m_aEventSinkHelpers.Count;
-                    for (cookie = 0; (cookie < count); cookie = (cookie + 1)) {
-                        sinkHelper = ((IDsExperimentChangeNotification_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((IDsExperimentChangeNotification_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_InsertItemDelegate != null) 
                                     && sinkHelper.m_InsertItemDelegate.Equals(pHandler))) {
                             // The listeners is found, so remove the sink helper from the list.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise the listeners that corresponds to the sink helper with the cookie.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // No connections left, release the IConnectionPoint interface.
