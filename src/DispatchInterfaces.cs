@@ -6,7 +6,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("C5733049-40DB-4347-9F57-3019EA1E0791")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
     public interface _ExperimentInfos : global::System.Collections.IEnumerable {
         
@@ -15,7 +15,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         torneTec.MDLDProjectManagerInternalLib.ExperimentInfo Item([global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
@@ -36,7 +36,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("1B73DCA9-B0B8-4CC3-8803-590C8CDCFE8B")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ExperimentInfo {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
@@ -49,7 +49,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("7022C402-9D03-4515-AE3A-1AC8D55202DF")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
     public interface _ParameterSetInfos : global::System.Collections.IEnumerable {
         
@@ -58,7 +58,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         torneTec.MDLDProjectManagerInternalLib.ParameterSetInfo Item([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
@@ -79,7 +79,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("93A1A472-230E-4615-B46A-79D924226D0D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ParameterSetInfo {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
@@ -92,7 +92,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("DA398B14-094F-4E67-96AB-6C2E33F55930")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("Name")]
     public interface _Project {
         
@@ -114,7 +114,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("1820AA31-0896-4E72-9893-9E6CCC513E85")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DataPool {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -129,7 +129,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0F8A9538-E6EA-467F-9621-6E09FAB0086D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ModelInfo {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
@@ -151,7 +151,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     }
     
     /// <summary>
-    /// Class _ParameterSetInfos 
+    /// Class ParameterSetInfos 
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("8A5EBF8E-17E1-4622-A5BE-BE8F4C82455E")]
@@ -164,7 +164,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
         public virtual extern torneTec.MDLDProjectManagerInternalLib.ParameterSetInfo Item([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
@@ -195,7 +195,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0CB459A8-FC20-405C-82D8-A13DC40B7EA1")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class TreeLayoutManagerClass : torneTec.MDLDProjectManagerInternalLib.IDSTreeLayoutManager, torneTec.MDLDProjectManagerInternalLib.TreeLayoutManager {
         
         public virtual extern void Initialize();
@@ -228,7 +228,7 @@ namespace torneTec.MDLDProjectManagerInternalLib {
     /// Class TrafficEditorNotifier 
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("D9D3815C-A93F-4674-9865-1B983A5490D1")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TrafficEditorNotifierClass : torneTec.MDLDProjectManagerInternalLib.IDsTrafficEditorNotification, torneTec.MDLDProjectManagerInternalLib.TrafficEditorNotifier {
