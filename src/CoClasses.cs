@@ -222,7 +222,7 @@ namespace torneTec.MDLDProjectManagerInternalLib
   /// IDsExperimentChangeNotification_InsertItemEventHandler delegate
   /// </summary>
   [ComVisible(false)]
-  public delegate int IDsExperimentChangeNotification_InsertItemEventHandler([In, MarshalAs(UnmanagedType.Interface)] IDSNavigatorItem Item, [In, MarshalAs(UnmanagedType.Interface)] IDSNavigatorItem ParentItem, [In] int Flags);
+  public delegate int IDsExperimentChangeNotification_InsertItemEventHandler([In, MarshalAs(UnmanagedType.Interface)] IDSNavigatorItem pdsSource, [In, MarshalAs(UnmanagedType.Interface)] IDSNavigatorItem pdsNewItem, [In] int dwPosition);
 
 	/// <summary>
 	/// ModelInfo coclass interface
